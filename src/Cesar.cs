@@ -76,9 +76,9 @@ namespace KodiCezarit
             for (int i = 0; i < TekstiPakriptuar.Length; i++)
             {
                 char shkronja = TekstiPakriptuar[i];
-                // Char.IsUpper follows Unicode, so it does not limit the text to A to Z. The first
+                // Only A to Z can be shifted by the cipher. The first
                 // bad character stops the check and leaves the console red.
-                if (Char.IsUpper(shkronja) == false && shkronja != ' ')
+                if ((shkronja < 'A' || shkronja > 'Z') && shkronja != ' ')
                 {
                     Console.ForegroundColor = ConsoleColor.Red;
                     Console.WriteLine("KUJDES!!!. Shënoni vetëm shkronja të mëdha...");

@@ -27,6 +27,7 @@ namespace KodiCezarit.Tests
         [Theory]
         [InlineData("HELLo", false)]
         [InlineData("HELLO1", false)]
+        [InlineData("ÇELËS", false)]
         [InlineData("HELLO WORLD", true)]
         [InlineData("", true)]
         public void valido_tekstin_takes_only_capitals_and_spaces(string teksti, bool pritur)
