@@ -31,7 +31,7 @@ namespace KodiCezarit
                 {
                     // This shifts the letter forward around the alphabet, for example 'X' with key
                     // 3 gives (23 + 3) % 26 = 0, which is 'A'.
-                    int kodiAski = ((TekstiPakriptuar[i] - (int)'A' + celesi) % nr_shkronjave + (int)'A');
+                    int kodiAski = (TekstiPakriptuar[i] - 'A' + celesi) % nr_shkronjave + 'A';
                     TekstiKriptuar[i] = (char)(kodiAski);
                 }
             return TekstiKriptuar;
@@ -57,7 +57,7 @@ namespace KodiCezarit
                     // Adding 26 keeps the dividend non-negative, because C# % keeps the sign of
                     // the dividend. For example, 'A' with key 3 gives (0 + 26 - 3) % 26 = 23,
                     // which is 'X'. This holds only for a key from 0 to 25.
-                    int kodiAski = ((TekstiKriptuar[i] + this.nr_shkronjave - (int)'A' - celesi) % nr_shkronjave + (int)'A');
+                    int kodiAski = (TekstiKriptuar[i] + this.nr_shkronjave - 'A' - celesi) % nr_shkronjave + 'A';
                     TekstiPakriptuar[i] = (char)(kodiAski);
                 }
             return TekstiPakriptuar;
